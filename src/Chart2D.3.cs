@@ -389,7 +389,7 @@ namespace ChartTool
     }
 
     /// <summary>
-    /// Public entry point for showing or hiding the table. It runs the button handler with null
+    /// Public entry point for showing or hiding the legend. It runs the button handler with null
     /// arguments, which that handler never reads.
     /// </summary>
     public void toggleLegend()
@@ -399,7 +399,7 @@ namespace ChartTool
 
     private void checkButtonLegend_Click(object sender, EventArgs e)
     {
-      // The table lives in Panel2 of the split container, so collapsing it hides the table and
+      // The legend lives in Panel2 of the split container, so collapsing it hides the legend and
       // leaves the chart the full space.
       if (splitContainer1.Panel2Collapsed)
         splitContainer1.Panel2Collapsed = false;

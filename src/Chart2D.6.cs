@@ -560,8 +560,7 @@ namespace ChartTool
             curveX1 = chart1.Series[cutSelect];
           
             int j;
-            var result = MessageBox.Show("Cut curve at this position ?", "Confirm",
-                                    MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            var result = frmcutdialog.ShowDialog();
 
             if (result == System.Windows.Forms.DialogResult.OK)
             {

@@ -245,9 +245,7 @@ namespace ChartTool
             frmscaling = new FormScaling(this);
             frmcutdialog = new FormCutDialog(this);
             frmColChange = new FormSColFX(this);
-            // English is the starting language. german() only overwrites the texts it lists, so
-            // anything english() sets that german() leaves out stays English after a switch, for
-            // example the DoubleGap button.
+            // English is the starting language.
             english();
             ColorBeforBW = new Color[10];
             InitColor();
@@ -362,6 +360,8 @@ namespace ChartTool
             frmscaling.Abbruchbutton.Text = "Cancel";
             frmscaling.gBY2Axis.Text = "Y2-axis";
             frmscaling.cBY2.Text = "2nd Y-Axis";
+            frmscaling.DoubleGapbutton.Text = "Double Grid";
+            loggehtnicht = "log only with pos x-values";
 
             frmtitle.Text = "Top/bottom title";
             frmtitle.labelTop.Text = "Top title:";
@@ -421,8 +421,6 @@ namespace ChartTool
             toolTip2.SetToolTip(butLinLog, "x-Achse linear or logarithmisch");
             showKoord.Text = "Koordinaten anzeigen";
             cutGraph.Text = "Kurve abschneiden";
-            // Only german() sets this message. english() leaves it alone, so after switching back
-            // to English the German text stays.
             loggehtnicht = "log geht nur mit positiven x-Werten";
 
             ChangeName = "Name von ";
