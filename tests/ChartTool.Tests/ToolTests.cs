@@ -250,13 +250,15 @@ namespace ChartTool.Tests
         public void ConvertToDoubleTakesCommaAndPointAndKeepsTheValueOnBadText()
         {
             var chart = Ui.NewChart();
-            double value = 0;
-            chart.ConvertToDouble("3,5", ref value);
-            Assert.Equal(3.5, value);
-            chart.ConvertToDouble("3.5", ref value);
-            Assert.Equal(3.5, value);
-            chart.ConvertToDouble("1.234,5", ref value);
-            Assert.Equal(1234.5, value);
+            double comma = 0, point = 0, value = 0;
+            var none = Ui.Answer(() =>
+            {
+                chart.ConvertToDouble("3,5", ref comma);
+                chart.ConvertToDouble("3.5", ref point);
+                chart.ConvertToDouble("1.234,5", ref value);
+            });
+            Assert.Empty(none);
+            Assert.Equal(new[] { 3.5, 3.5, 1234.5 }, new[] { comma, point, value });
 
             var message = Ui.Answer(() => chart.ConvertToDouble("abc", ref value), Ui.Ok);
             Assert.Single(message);
