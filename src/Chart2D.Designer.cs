@@ -497,6 +497,8 @@ namespace ChartTool
             this.dataGridView1.Size = new System.Drawing.Size(830, 570);
             this.dataGridView1.TabIndex = 0;
             this.dataGridView1.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_RowValidated);
+            // Mono's DataGridView raises no RowValidated; the end of a cell edit carries the same cell.
+            this.dataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_RowValidated);
             // 
             // LegendPanel
             // 

@@ -22,6 +22,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             BackColor = Color.White;
             ChartAreas = new ChartAreaCollection(this);
             Series = new SeriesCollection(this);
+            Titles = new TitleCollection(this);
             Serializer = new ChartSerializer(this);
             Printing = new PrintingManager(this);
         }
@@ -29,7 +30,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public ChartAreaCollection ChartAreas { get; }
         public SeriesCollection Series { get; }
         public Collection<Legend> Legends { get; } = new Collection<Legend>();
-        public TitleCollection Titles { get; } = new TitleCollection();
+        public TitleCollection Titles { get; }
         public ChartSerializer Serializer { get; }
         public PrintingManager Printing { get; }
 

@@ -26,15 +26,24 @@ namespace System.Windows.Forms.DataVisualization.Charting
             AxisX = new Axis(this, 0);
             AxisY = new Axis(this, 1);
             AxisY2 = new Axis(this, 2);
+            CursorX = new Cursor(Changed);
+            CursorY = new Cursor(Changed);
         }
 
         public string Name { get; set; }
-        public Color BackColor { get; set; } = Color.White;
+        private Color backColor = Color.White;
+        public Color BackColor { get { return backColor; } set { backColor = value; Changed(); } }
         public Axis AxisX { get; }
         public Axis AxisY { get; }
         public Axis AxisY2 { get; }
-        public Cursor CursorX { get; } = new Cursor();
-        public Cursor CursorY { get; } = new Cursor();
+        public Cursor CursorX { get; private set; }
+        public Cursor CursorY { get; private set; }
+
+        /// <summary>Repaints the chart after a change, as the chart control does by itself.</summary>
+        internal void Changed()
+        {
+            Chart?.Invalidate();
+        }
     }
 
     public class Axis
@@ -48,18 +57,26 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             Area = area;
             Kind = kind;
+            MajorGrid = new Grid(area.Changed) { Enabled = true };
+            MinorGrid = new Grid(area.Changed);
+            ScaleView = new AxisScaleView(area.Changed);
         }
 
         /// <summary>NaN means automatic: the range of the data on this axis.</summary>
-        public double Minimum { get; set; } = double.NaN;
-        public double Maximum { get; set; } = double.NaN;
+        private double minimum = double.NaN;
+        public double Minimum { get { return minimum; } set { minimum = value; Area.Changed(); } }
+        private double maximum = double.NaN;
+        public double Maximum { get { return maximum; } set { maximum = value; Area.Changed(); } }
         /// <summary>0 means automatic: a round step.</summary>
-        public double Interval { get; set; }
-        public bool IsLogarithmic { get; set; }
-        public AxisEnabled Enabled { get; set; }
-        public Grid MajorGrid { get; } = new Grid { Enabled = true };
-        public Grid MinorGrid { get; } = new Grid();
-        public AxisScaleView ScaleView { get; } = new AxisScaleView();
+        private double interval;
+        public double Interval { get { return interval; } set { interval = value; Area.Changed(); } }
+        private bool isLogarithmic;
+        public bool IsLogarithmic { get { return isLogarithmic; } set { isLogarithmic = value; Area.Changed(); } }
+        private AxisEnabled enabled;
+        public AxisEnabled Enabled { get { return enabled; } set { enabled = value; Area.Changed(); } }
+        public Grid MajorGrid { get; }
+        public Grid MinorGrid { get; }
+        public AxisScaleView ScaleView { get; }
         public AxisScrollBar ScrollBar { get; } = new AxisScrollBar();
 
         /// <summary>
@@ -136,16 +153,32 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Grid
     {
-        public bool Enabled { get; set; }
+        private readonly Action changed;
+
+        internal Grid(Action changed)
+        {
+            this.changed = changed;
+        }
+
+        private bool enabled;
+        public bool Enabled { get { return enabled; } set { enabled = value; changed(); } }
         /// <summary>0 means the axis step (major) or a fifth of it (minor).</summary>
-        public double Interval { get; set; }
-        public Color LineColor { get; set; } = Color.Black;
+        private double interval;
+        public double Interval { get { return interval; } set { interval = value; changed(); } }
+        private Color lineColor = Color.Black;
+        public Color LineColor { get { return lineColor; } set { lineColor = value; changed(); } }
     }
 
     public class AxisScaleView
     {
         internal bool IsZoomed;
         internal double Start, End;
+        private readonly Action changed;
+
+        internal AxisScaleView(Action changed)
+        {
+            this.changed = changed;
+        }
 
         public bool Zoomable { get; set; }
 
@@ -154,11 +187,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Start = Math.Min(viewStart, viewEnd);
             End = Math.Max(viewStart, viewEnd);
             IsZoomed = End > Start;
+            changed();
         }
 
         public void ZoomReset()
         {
             IsZoomed = false;
+            changed();
         }
     }
 
@@ -171,10 +206,19 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Cursor
     {
+        private readonly Action changed;
+
+        internal Cursor(Action changed)
+        {
+            this.changed = changed;
+        }
+
         /// <summary>In axis units; NaN draws no line.</summary>
-        public double Position { get; set; } = double.NaN;
+        private double position = double.NaN;
+        public double Position { get { return position; } set { position = value; changed(); } }
         public double Interval { get; set; } = 1;
-        public Color LineColor { get; set; } = Color.Red;
+        private Color lineColor = Color.Red;
+        public Color LineColor { get { return lineColor; } set { lineColor = value; changed(); } }
         public bool IsUserEnabled { get; set; }
         public bool IsUserSelectionEnabled { get; set; }
         public Color SelectionColor { get; set; } = Color.LightGray;
@@ -189,11 +233,21 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public string Name { get; set; }
         public string ChartArea { get; set; } = "";
+        internal Chart Chart;
+
         public SeriesChartType ChartType { get; set; }
-        public AxisType YAxisType { get; set; }
-        public Color Color { get; set; } = Color.Black;
+        private AxisType yAxisType;
+        public AxisType YAxisType { get { return yAxisType; } set { yAxisType = value; Changed(); } }
+        private Color color = Color.Black;
+        public Color Color { get { return color; } set { color = value; Changed(); } }
         public string LegendText { get; set; } = "";
-        public int BorderWidth { get; set; } = 1;
+        private int borderWidth = 1;
+        public int BorderWidth { get { return borderWidth; } set { borderWidth = value; Changed(); } }
+
+        private void Changed()
+        {
+            Chart?.Invalidate();
+        }
         public DataPointCollection Points { get; } = new DataPointCollection();
     }
 
@@ -263,6 +317,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 throw new ArgumentException("A series named '" + item.Name + "' already exists.");
             if (item.ChartArea == "" && chart.ChartAreas.Count > 0)
                 item.ChartArea = chart.ChartAreas[0].Name;
+            item.Chart = chart;
             base.InsertItem(index, item);
         }
     }
@@ -295,13 +350,36 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Title
     {
-        public string Text { get; set; } = "";
-        public Docking Docking { get; set; }
-        public bool Visible { get; set; } = true;
+        internal Chart Chart;
+
+        private string text = "";
+        public string Text { get { return text; } set { text = value; Changed(); } }
+        private Docking docking;
+        public Docking Docking { get { return docking; } set { docking = value; Changed(); } }
+        private bool visible = true;
+        public bool Visible { get { return visible; } set { visible = value; Changed(); } }
+
+        private void Changed()
+        {
+            Chart?.Invalidate();
+        }
     }
 
     public class TitleCollection : Collection<Title>
     {
+        private readonly Chart chart;
+
+        internal TitleCollection(Chart chart)
+        {
+            this.chart = chart;
+        }
+
+        protected override void InsertItem(int index, Title item)
+        {
+            item.Chart = chart;
+            base.InsertItem(index, item);
+        }
+
         public Title Add(string text)
         {
             var title = new Title { Text = text };

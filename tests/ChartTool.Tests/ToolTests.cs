@@ -40,8 +40,10 @@ namespace ChartTool.Tests
             Assert.Equal("6", grid[1, 3].Value);
             Assert.True(grid.Columns[3].Visible && !grid.Columns[4].Visible);
 
-            grid[1, 3].Value = "9.5";
-            Ui.Raise(grid, "OnRowValidated", new DataGridViewCellEventArgs(1, 3));
+            grid.CurrentCell = grid[1, 3];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "9.5";
+            grid.EndEdit();
             Assert.Equal(9.5, chart.getPoint(0, 3)[1]);
             // An X column is read-only for the curve.
             grid[0, 3].Value = "100";
