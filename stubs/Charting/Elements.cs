@@ -36,8 +36,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Axis AxisX { get; }
         public Axis AxisY { get; }
         public Axis AxisY2 { get; }
-        public Cursor CursorX { get; private set; }
-        public Cursor CursorY { get; private set; }
+        public Cursor CursorX { get; }
+        public Cursor CursorY { get; }
 
         /// <summary>Repaints the chart after a change, as the chart control does by itself.</summary>
         internal void Changed()
@@ -62,13 +62,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             ScaleView = new AxisScaleView(area.Changed);
         }
 
-        /// <summary>NaN means automatic: the range of the data on this axis.</summary>
         private double minimum = double.NaN;
+        /// <summary>NaN means automatic: the range of the data on this axis.</summary>
         public double Minimum { get { return minimum; } set { minimum = value; Area.Changed(); } }
         private double maximum = double.NaN;
         public double Maximum { get { return maximum; } set { maximum = value; Area.Changed(); } }
-        /// <summary>0 means automatic: a round step.</summary>
         private double interval;
+        /// <summary>0 means automatic: a round step.</summary>
         public double Interval { get { return interval; } set { interval = value; Area.Changed(); } }
         private bool isLogarithmic;
         public bool IsLogarithmic { get { return isLogarithmic; } set { isLogarithmic = value; Area.Changed(); } }
@@ -162,8 +162,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         private bool enabled;
         public bool Enabled { get { return enabled; } set { enabled = value; changed(); } }
-        /// <summary>0 means the axis step (major) or a fifth of it (minor).</summary>
         private double interval;
+        /// <summary>0 means the axis step (major) or a fifth of it (minor).</summary>
         public double Interval { get { return interval; } set { interval = value; changed(); } }
         private Color lineColor = Color.Black;
         public Color LineColor { get { return lineColor; } set { lineColor = value; changed(); } }
@@ -213,8 +213,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             this.changed = changed;
         }
 
-        /// <summary>In axis units; NaN draws no line.</summary>
         private double position = double.NaN;
+        /// <summary>In axis units; NaN draws no line.</summary>
         public double Position { get { return position; } set { position = value; changed(); } }
         public double Interval { get; set; } = 1;
         private Color lineColor = Color.Red;
