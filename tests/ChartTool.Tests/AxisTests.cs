@@ -38,6 +38,9 @@ namespace ChartTool.Tests
             // A curve without a series is left alone.
             chart.setY2(7, true);
             Assert.False(chart.IsY2[7]);
+
+            chart.IsY2 = new[] { true, false, false, false, false, false, false, false, false, false };
+            Assert.Equal(AxisType.Secondary, chart.chart1.Series[0].YAxisType);
         }
 
         [Fact]
