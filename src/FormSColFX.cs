@@ -37,7 +37,6 @@ namespace ChartTool {
             {
                 ucmain.chart1.Series[i].Color = colorDialog1.Color;
                 ucmain.DrawLegend();
-                ucmain.chart1.Invalidate();
             }
         }
 

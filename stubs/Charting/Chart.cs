@@ -63,7 +63,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (ChartAreas.Count == 0) return Rectangle.Empty;
             ChartArea area = ChartAreas[0];
-            foreach (Axis axis in new[] { area.AxisX, area.AxisY, area.AxisY2 })
+            foreach (Axis axis in area.Axes)
                 axis.Compute(this);
             int band = Font.Height + 6;
             int left = 5 + band * ShownTitles(Docking.Left).Length + (area.AxisY.Shown(this) ? 60 : 10);
@@ -96,7 +96,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             GraphicsState state = g.Save();
             g.SetClip(plot);
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            foreach (Axis axis in new[] { area.AxisX, area.AxisY, area.AxisY2 })
+            foreach (Axis axis in area.Axes)
             {
                 if (axis.Kind == 2 && !axis.Shown(this)) continue;
                 DrawGrid(g, plot, axis, axis.MinorGrid, axis.Step / 5);
@@ -139,11 +139,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (!grid.Enabled) return;
             using (var pen = new Pen(grid.LineColor))
                 foreach (double v in Ticks(axis, grid.Interval > 0 ? grid.Interval : defaultStep))
-                {
-                    float p = ToPixel(plot, axis, v);
-                    if (axis.Kind == 0) g.DrawLine(pen, p, plot.Top, p, plot.Bottom);
-                    else g.DrawLine(pen, plot.Left, p, plot.Right, p);
-                }
+                    DrawAcross(g, pen, plot, axis, v);
+        }
+
+        /// <summary>A line across the plot at an axis value: vertical for X, horizontal for Y.</summary>
+        private static void DrawAcross(Graphics g, Pen pen, Rectangle plot, Axis axis, double value)
+        {
+            float p = ToPixel(plot, axis, value);
+            if (axis.Kind == 0) g.DrawLine(pen, p, plot.Top, p, plot.Bottom);
+            else g.DrawLine(pen, plot.Left, p, plot.Right, p);
         }
 
         private static void DrawSeries(Graphics g, Rectangle plot, ChartArea area, Series s)
@@ -163,10 +167,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (double.IsNaN(cursor.Position) || cursor.Position < axis.ViewMin || cursor.Position > axis.ViewMax)
                 return;
-            float p = ToPixel(plot, axis, cursor.Position);
             using (var pen = new Pen(cursor.LineColor))
-                if (axis.Kind == 0) g.DrawLine(pen, p, plot.Top, p, plot.Bottom);
-                else g.DrawLine(pen, plot.Left, p, plot.Right, p);
+                DrawAcross(g, pen, plot, axis, cursor.Position);
         }
 
         private void DrawLabels(Graphics g, Rectangle plot, Axis axis)

@@ -39,6 +39,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Cursor CursorX { get; }
         public Cursor CursorY { get; }
 
+        internal Axis[] Axes
+        {
+            get { return new[] { AxisX, AxisY, AxisY2 }; }
+        }
+
         /// <summary>Repaints the chart after a change, as the chart control does by itself.</summary>
         internal void Changed()
         {

@@ -38,7 +38,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             var root = new XElement("Chart");
             foreach (ChartArea area in chart.ChartAreas)
                 root.Add(new XElement("ChartArea", new XAttribute("Name", area.Name),
-                    new[] { area.AxisX, area.AxisY, area.AxisY2 }.Select(a => new XElement(a.ElementName,
+                    area.Axes.Select(a => new XElement(a.ElementName,
                         new XAttribute("Minimum", Number(a.Minimum)), new XAttribute("Maximum", Number(a.Maximum)),
                         new XAttribute("Interval", Number(a.Interval)), new XAttribute("IsLogarithmic", a.IsLogarithmic),
                         new XAttribute("Enabled", a.Enabled)))));
@@ -60,7 +60,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 ChartArea area = chart.ChartAreas.FirstOrDefault(a => a.Name == (string)e.Attribute("Name"));
                 if (area == null) continue;
-                foreach (Axis a in new[] { area.AxisX, area.AxisY, area.AxisY2 })
+                foreach (Axis a in area.Axes)
                 {
                     XElement x = e.Element(a.ElementName);
                     a.Minimum = Number(x, "Minimum");
