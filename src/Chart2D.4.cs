@@ -470,20 +470,16 @@ namespace ChartTool
                 ConvertToDouble(this.frmscaling.Y2MintextBox.Text, ref valueTemp);
                 this.chart1.ChartAreas[0].AxisY2.Minimum = valueTemp;
                 
-                // The log X axis is only applied when both X limits are above zero, since a
-                // logarithmic scale cannot show zero or negative values. Unchecking the box never
-                // sets IsLogarithmic back to false here, so an axis that is already logarithmic
-                // stays so.
+                // The log box is only applied when both X limits are above zero, since a
+                // logarithmic scale cannot show zero or negative values.
                 if ((this.chart1.ChartAreas[0].AxisX.Maximum > 0) &&
-                    (this.chart1.ChartAreas[0].AxisX.Minimum > 0) &&
-                    frmscaling.cBLog.Checked)
+                    (this.chart1.ChartAreas[0].AxisX.Minimum > 0))
                 {
                     this.chart1.ChartAreas[0].AxisX.IsLogarithmic = frmscaling.cBLog.Checked;
                 }
 
                 // Any mismatch between the checkbox and the axis after the step above shows the
-                // message. This covers a log request refused because of a limit at or below zero,
-                // and also an unchecked box while the axis is still logarithmic.
+                // message: the box was not applied because a limit is at or below zero.
                 if (this.chart1.ChartAreas[0].AxisX.IsLogarithmic != frmscaling.cBLog.Checked)
                 {
                     MessageBox.Show(this.loggehtnicht);

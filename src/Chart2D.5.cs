@@ -36,13 +36,14 @@ namespace ChartTool
                 }
                 if (seriesInChartAreas[k].Count > 0)
                 {
-                    xmax = seriesInChartAreas[k][0].Points.FindMaxByValue("X").XValue;
-                    xmin = seriesInChartAreas[k][0].Points.FindMinByValue("X").XValue;
-                    ymax = seriesInChartAreas[k][0].Points.FindMaxByValue().YValues[0];
-                    ymin = seriesInChartAreas[k][0].Points.FindMinByValue().YValues[0];
+                    Series first = seriesInChartAreas[k].Find(s => s.YAxisType != AxisType.Secondary && s.Points.Count > 0) ?? seriesInChartAreas[k][0];
+                    xmax = first.Points.FindMaxByValue("X").XValue;
+                    xmin = first.Points.FindMinByValue("X").XValue;
+                    ymax = first.Points.FindMaxByValue().YValues[0];
+                    ymin = first.Points.FindMinByValue().YValues[0];
                     foreach (Series series in seriesInChartAreas[k])
                     {
-                        if (series.YAxisType != AxisType.Secondary)
+                        if (series.YAxisType != AxisType.Secondary && series.Points.Count > 0)
                         {
                             if (xmax < series.Points.FindMaxByValue("X").XValue)
                                 xmax = series.Points.FindMaxByValue("X").XValue;
@@ -188,8 +189,7 @@ namespace ChartTool
         }
         /// <summary>
         /// Scales AxisY2 from the series on the secondary axis, and the X axis as well when it is
-        /// linear. The starting extremes come from the first series of the area, even if that
-        /// series is on the primary axis, so those values also count toward the Y2 bounds.
+        /// linear. Series without points are passed over.
         /// </summary>
         public void autoscaleY2()
         {
@@ -212,13 +212,14 @@ namespace ChartTool
                 }
                 if (seriesInChartAreas[k].Count > 0)
                 {
-                    xmax = seriesInChartAreas[k][0].Points.FindMaxByValue("X").XValue;
-                    xmin = seriesInChartAreas[k][0].Points.FindMinByValue("X").XValue;
-                    ymax = seriesInChartAreas[k][0].Points.FindMaxByValue().YValues[0];
-                    ymin = seriesInChartAreas[k][0].Points.FindMinByValue().YValues[0];
+                    Series first = seriesInChartAreas[k].Find(s => s.YAxisType == AxisType.Secondary && s.Points.Count > 0) ?? seriesInChartAreas[k][0];
+                    xmax = first.Points.FindMaxByValue("X").XValue;
+                    xmin = first.Points.FindMinByValue("X").XValue;
+                    ymax = first.Points.FindMaxByValue().YValues[0];
+                    ymin = first.Points.FindMinByValue().YValues[0];
                     foreach (System.Windows.Forms.DataVisualization.Charting.Series series in seriesInChartAreas[k])
                     {
-                        if (series.YAxisType == AxisType.Secondary)
+                        if (series.YAxisType == AxisType.Secondary && series.Points.Count > 0)
                         {
                             if (xmax < series.Points.FindMaxByValue("X").XValue)
                                 xmax = series.Points.FindMaxByValue("X").XValue;
@@ -308,11 +309,10 @@ namespace ChartTool
                 long mult = 1;
                 if (y2range != 0)
                 {
-                    // The multiple is the ratio rounded up and clamped to 1..10. For example, Y
+                    // The multiple is the ratio rounded up, at least 1. For example, Y
                     // spanning 0..50 and Y2 spanning 0..120 gives mult = 3, so the new Y2 minimum
                     // is 120 - 150 = -30 and the Y2 interval is three times the Y interval.
                     mult = (long)Math.Truncate(y2range / y1range) + 1;
-                    if (mult > 10) mult = 10;
                     if (mult < 0) mult = 1;
                     y2newmin = y2Max - mult * y1range;
                     chart1.ChartAreas[0].AxisY2.Minimum = y2newmin;

@@ -82,6 +82,25 @@ namespace ChartTool.Tests
             chart.Fix_YwithY2();
             // Y spans 0..50 in steps of 10; Y2 becomes three Y spans ending at 130.
             Assert.Equal(new[] { -20, 130, 30.0 }, new[] { y2.Minimum, y2.Maximum, y2.Interval });
+
+            // Y2 is scaled from its own curve alone, not from the larger curve on Y.
+            chart = Ui.NewChart();
+            for (int i = 0; i <= 20; i++) { chart.setPoint(0, i, 50 * i); chart.setPoint(1, i, i / 20.0); }
+            chart.setY2(1, true);
+            chart.autoScaling();
+            chart.autoscaleY2();
+            y2 = Area(chart).AxisY2;
+            Assert.True(y2.Minimum <= 0 && y2.Maximum >= 1 && y2.Maximum < 2);
+
+            // A Y2 span of more than ten Y spans still stretches Y2 over all of its curve.
+            chart = Ui.NewChart();
+            for (int i = 0; i <= 20; i++) { chart.setPoint(0, i, i / 20.0); chart.setPoint(1, i, -180 + 18 * i); }
+            chart.setY2(1, true);
+            chart.autoScaling();
+            chart.autoscaleY2();
+            chart.Fix_YwithY2();
+            y2 = Area(chart).AxisY2;
+            Assert.All(chart.chart1.Series[1].Points, p => Assert.InRange(p.YValues[0], y2.Minimum, y2.Maximum));
         }
 
         [Fact]
@@ -103,6 +122,22 @@ namespace ChartTool.Tests
             chart.autoScaling();
             y = Area(chart).AxisY;
             Assert.True(y.Maximum > 2 && y.Minimum < 2 && y.Maximum - y.Minimum < 1e-6);
+
+            // Y is scaled from the curves on Y alone, even when curve 0 is on Y2.
+            chart = ChartWithY(100, 900);
+            chart.setPoint(1, 0, -5);
+            chart.setPoint(1, 10, 5);
+            chart.setY2(0, true);
+            chart.autoScaling();
+            y = Area(chart).AxisY;
+            Assert.Equal(new[] { -6, 6, 1.0 }, new[] { y.Minimum, y.Maximum, y.Interval });
+
+            // Curves that start at number 2 leave series 0 and 1 empty; those are passed over.
+            chart = Ui.NewChart();
+            for (int i = 0; i <= 20; i++) chart.setPoint(2, i, i * i);
+            Ui.Click(chart, "buttonAutoScale");
+            y = Area(chart).AxisY;
+            Assert.Equal(new[] { 0, 500, 100.0 }, new[] { y.Minimum, y.Maximum, y.Interval });
         }
 
         [Fact]
@@ -126,6 +161,19 @@ namespace ChartTool.Tests
             Assert.Equal("log only with pos x-values", windows.Single().Text);
             Assert.False(Area(chart).AxisX.IsLogarithmic);
             Assert.False(chart.XLOG);
+
+            // Unchecking log in the scaling dialog makes a logarithmic axis linear, with no message.
+            chart = Ui.NewChart();
+            chart.setPoint(0, 50, 1);
+            chart.setPoint(0, 1000, 2);
+            Ui.Click(chart, "butLinLog");
+            windows = Ui.Answer(() => Ui.Click(chart, "buttonScaling"), f =>
+            {
+                ((FormScaling)f).cBLog.Checked = false;
+                Ui.Ok(f);
+            });
+            Assert.False(Area(chart).AxisX.IsLogarithmic);
+            Assert.Single(windows);
         }
 
         [Fact]
