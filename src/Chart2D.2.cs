@@ -424,8 +424,9 @@ namespace ChartTool
         public void clearLast()
         {
             // The chart is shown first so that it stays visible while curves remain. Only removing
-            // the last series (case 0) hides it again.
-            chart1.Visible = true;
+            // the last series (case 0) hides it again; with no series it is left as it is.
+            if (chart1.Series.Count > 0)
+                chart1.Visible = true;
             switch (chart1.Series.Count - 1)
             {
                 

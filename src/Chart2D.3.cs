@@ -199,6 +199,22 @@ namespace ChartTool
     }
 
     /// <summary>
+    /// The Y value that a table cell gives its point. Text that still reads as setEData wrote it
+    /// keeps the point's own value, so passing through a row loses no digits. Text that is no
+    /// number shows the format message and keeps the value; the cell shows the value again.
+    /// </summary>
+    private double cellValue(DataGridViewCell cell, DataPoint point)
+    {
+      double value = point.YValues[0];
+      if (Convert.ToString(cell.Value) != value.ToString("g6"))
+      {
+        ConvertToDouble(Convert.ToString(cell.Value), ref value);
+        cell.Value = value.ToString("g6");
+      }
+      return value;
+    }
+
+    /// <summary>
     /// Writes an edited value back to the chart. Only the Y columns (odd indices 1 to 19) are
     /// handled, so edits to X columns change the table but not the plot. The row check skips
     /// padding rows that lie past the end of a shorter series.
@@ -210,70 +226,70 @@ namespace ChartTool
           && (e.ColumnIndex == 1)
           && (e.RowIndex < chart1.Series[0].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[0].Points[e.RowIndex]);
         chart1.Series[0].Points[e.RowIndex].YValues[0] = value;
       }
       if ((chart1.Series.Count > 1)
           && (e.ColumnIndex == 3)
           && (e.RowIndex < chart1.Series[1].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[1].Points[e.RowIndex]);
         chart1.Series[1].Points[e.RowIndex].YValues[0] = value;
       }
       if ((chart1.Series.Count > 2)
           && (e.ColumnIndex == 5)
           && (e.RowIndex < chart1.Series[2].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[2].Points[e.RowIndex]);
         chart1.Series[2].Points[e.RowIndex].YValues[0] = value;
       }
       if ((chart1.Series.Count > 3)
          && (e.ColumnIndex == 7)
          && (e.RowIndex < chart1.Series[3].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[3].Points[e.RowIndex]);
         chart1.Series[3].Points[e.RowIndex].YValues[0] = value;
       }
       if ((chart1.Series.Count > 4)
          && (e.ColumnIndex == 9)
          && (e.RowIndex < chart1.Series[4].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[4].Points[e.RowIndex]);
         chart1.Series[4].Points[e.RowIndex].YValues[0] = value;
       }
       if ((chart1.Series.Count > 5)
          && (e.ColumnIndex == 11)
          && (e.RowIndex < chart1.Series[5].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[5].Points[e.RowIndex]);
         chart1.Series[5].Points[e.RowIndex].YValues[0] = value;
       }
       if ((chart1.Series.Count > 6)
          && (e.ColumnIndex == 13)
          && (e.RowIndex < chart1.Series[6].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[6].Points[e.RowIndex]);
         chart1.Series[6].Points[e.RowIndex].YValues[0] = value;
       }
       if ((chart1.Series.Count > 7)
          && (e.ColumnIndex == 15)
          && (e.RowIndex < chart1.Series[7].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[7].Points[e.RowIndex]);
         chart1.Series[7].Points[e.RowIndex].YValues[0] = value;
       }
       if ((chart1.Series.Count > 8)
          && (e.ColumnIndex == 17)
          && (e.RowIndex < chart1.Series[8].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[8].Points[e.RowIndex]);
         chart1.Series[8].Points[e.RowIndex].YValues[0] = value;
       }
       if ((chart1.Series.Count > 9)
          && (e.ColumnIndex == 19)
          && (e.RowIndex < chart1.Series[9].Points.Count))
       {
-        value = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+        value = cellValue(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex], chart1.Series[9].Points[e.RowIndex]);
         chart1.Series[9].Points[e.RowIndex].YValues[0] = value;
       }
       // Invalidate forces a redraw so the changed point shows at once.
@@ -331,6 +347,8 @@ namespace ChartTool
         // print with fine grid
         var minGrid1 = chart1.ChartAreas[0].AxisX.MinorGrid.LineColor;
         var majGrid1 = chart1.ChartAreas[0].AxisX.MajorGrid.LineColor;
+        var minGrid2 = chart1.ChartAreas[0].AxisY.MinorGrid.LineColor;
+        var majGrid2 = chart1.ChartAreas[0].AxisY.MajorGrid.LineColor;
         chart1.ChartAreas[0].AxisX.MinorGrid.LineColor = Color.LightBlue;
         chart1.ChartAreas[0].AxisY.MinorGrid.LineColor = Color.LightBlue;
         chart1.ChartAreas[0].AxisX.MajorGrid.LineColor = Color.Black;
@@ -341,9 +359,9 @@ namespace ChartTool
         chart1.Printing.PageSetup();
         chart1.Printing.Print(true);
         chart1.ChartAreas[0].AxisX.MinorGrid.LineColor = minGrid1;
-        chart1.ChartAreas[0].AxisY.MinorGrid.LineColor = minGrid1;
+        chart1.ChartAreas[0].AxisY.MinorGrid.LineColor = minGrid2;
         chart1.ChartAreas[0].AxisX.MajorGrid.LineColor = majGrid1;
-        chart1.ChartAreas[0].AxisY.MajorGrid.LineColor = majGrid1;
+        chart1.ChartAreas[0].AxisY.MajorGrid.LineColor = majGrid2;
         chart1.Legends[0].Enabled = false;
       }
       catch (Exception ex)

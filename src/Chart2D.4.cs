@@ -470,16 +470,19 @@ namespace ChartTool
                 ConvertToDouble(this.frmscaling.Y2MintextBox.Text, ref valueTemp);
                 this.chart1.ChartAreas[0].AxisY2.Minimum = valueTemp;
                 
-                // The log box is only applied when both X limits are above zero, since a
-                // logarithmic scale cannot show zero or negative values.
-                if ((this.chart1.ChartAreas[0].AxisX.Maximum > 0) &&
-                    (this.chart1.ChartAreas[0].AxisX.Minimum > 0))
+                // A checked log box is only applied when both X limits are above zero, since a
+                // logarithmic scale cannot show zero or negative values. An unchecked one always
+                // makes the axis linear, and auto scale keeps it so.
+                if (!frmscaling.cBLog.Checked ||
+                    ((this.chart1.ChartAreas[0].AxisX.Maximum > 0) &&
+                    (this.chart1.ChartAreas[0].AxisX.Minimum > 0)))
                 {
                     this.chart1.ChartAreas[0].AxisX.IsLogarithmic = frmscaling.cBLog.Checked;
+                    xlogdesired = xlogdesired && frmscaling.cBLog.Checked;
                 }
 
                 // Any mismatch between the checkbox and the axis after the step above shows the
-                // message: the box was not applied because a limit is at or below zero.
+                // message: a checked box was not applied because a limit is at or below zero.
                 if (this.chart1.ChartAreas[0].AxisX.IsLogarithmic != frmscaling.cBLog.Checked)
                 {
                     MessageBox.Show(this.loggehtnicht);

@@ -34,9 +34,10 @@ namespace ChartTool
                     if (series.ChartArea == chart1.ChartAreas[k].Name)
                         seriesInChartAreas[k].Add(series);
                 }
-                if (seriesInChartAreas[k].Count > 0)
+                // An area whose curves have no points yet leaves the axes as they are.
+                if (seriesInChartAreas[k].Exists(s => s.Points.Count > 0))
                 {
-                    Series first = seriesInChartAreas[k].Find(s => s.YAxisType != AxisType.Secondary && s.Points.Count > 0) ?? seriesInChartAreas[k][0];
+                    Series first = seriesInChartAreas[k].Find(s => s.YAxisType != AxisType.Secondary && s.Points.Count > 0) ?? seriesInChartAreas[k].Find(s => s.Points.Count > 0);
                     xmax = first.Points.FindMaxByValue("X").XValue;
                     xmin = first.Points.FindMinByValue("X").XValue;
                     ymax = first.Points.FindMaxByValue().YValues[0];
@@ -178,6 +179,7 @@ namespace ChartTool
                     // The cursor snaps to a tenth of the major step on each axis.
                     chart1.ChartAreas[0].CursorX.Interval = xGap / 10.0;
                     chart1.ChartAreas[0].CursorY.Interval = yGap / 10.0;
+                    frmscaling.tBCursorX.Text = chart1.ChartAreas[0].CursorX.Interval.ToString();
                     frmscaling.YGaptextBox.Text = chart1.ChartAreas[0].AxisY.Interval.ToString();
                     frmscaling.YMinGaptextBox.Text = chart1.ChartAreas[0].AxisY.MinorGrid.Interval.ToString();
                     frmscaling.tBCursorY.Text = chart1.ChartAreas[0].CursorY.Interval.ToString();
@@ -210,9 +212,10 @@ namespace ChartTool
                     if (series.ChartArea == chart1.ChartAreas[k].Name)
                         seriesInChartAreas[k].Add(series);
                 }
-                if (seriesInChartAreas[k].Count > 0)
+                // An area whose curves have no points yet leaves the axes as they are.
+                if (seriesInChartAreas[k].Exists(s => s.Points.Count > 0))
                 {
-                    Series first = seriesInChartAreas[k].Find(s => s.YAxisType == AxisType.Secondary && s.Points.Count > 0) ?? seriesInChartAreas[k][0];
+                    Series first = seriesInChartAreas[k].Find(s => s.YAxisType == AxisType.Secondary && s.Points.Count > 0) ?? seriesInChartAreas[k].Find(s => s.Points.Count > 0);
                     xmax = first.Points.FindMaxByValue("X").XValue;
                     xmin = first.Points.FindMinByValue("X").XValue;
                     ymax = first.Points.FindMaxByValue().YValues[0];
@@ -312,7 +315,7 @@ namespace ChartTool
                     // The multiple is the ratio rounded up, at least 1. For example, Y
                     // spanning 0..50 and Y2 spanning 0..120 gives mult = 3, so the new Y2 minimum
                     // is 120 - 150 = -30 and the Y2 interval is three times the Y interval.
-                    mult = (long)Math.Truncate(y2range / y1range) + 1;
+                    mult = (long)Math.Ceiling(y2range / y1range);
                     if (mult < 0) mult = 1;
                     y2newmin = y2Max - mult * y1range;
                     chart1.ChartAreas[0].AxisY2.Minimum = y2newmin;
@@ -446,8 +449,8 @@ namespace ChartTool
         }
         /// <summary>
         /// Picks the colour of curve 0. The swatch, the pen, the label text and the series all take
-        /// the chosen colour. Cancelling the dialog leaves everything unchanged. The series index
-        /// must exist in chart1.Series when the colour is confirmed. The handlers for curves 1 to 7
+        /// the chosen colour. Cancelling the dialog leaves everything unchanged. While the curve
+        /// has no series yet, the pen keeps the colour for it. The handlers for curves 1 to 7
         /// follow the same pattern with their own index.
         /// </summary>
         private void ColorCurve0_Click(object sender, EventArgs e)
@@ -459,7 +462,8 @@ namespace ChartTool
                 ColorCurve0.BackColor = colorDialog1.Color;
                 ColorPen0 = colorDialog1.Color;
                 cutCurve0.ForeColor = colorDialog1.Color;
-                chart1.Series[0].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 0)
+                    chart1.Series[0].Color = colorDialog1.Color;
             }
         }
         private void ColorCurve1_Click(object sender, EventArgs e)
@@ -471,7 +475,8 @@ namespace ChartTool
                 ColorCurve1.BackColor = colorDialog1.Color;
                 ColorPen1 = colorDialog1.Color;
                 cutCurve1.ForeColor = colorDialog1.Color;
-                chart1.Series[1].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 1)
+                    chart1.Series[1].Color = colorDialog1.Color;
             }
         }
         private void ColorCurve2_Click(object sender, EventArgs e)
@@ -483,7 +488,8 @@ namespace ChartTool
                 ColorCurve2.BackColor = colorDialog1.Color;
                 ColorPen2 = colorDialog1.Color;
                 cutCurve2.ForeColor = colorDialog1.Color;
-                chart1.Series[2].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 2)
+                    chart1.Series[2].Color = colorDialog1.Color;
             }
         }
         private void ColorCurve3_Click(object sender, EventArgs e)
@@ -495,7 +501,8 @@ namespace ChartTool
                 ColorCurve3.BackColor = colorDialog1.Color;
                 ColorPen3 = colorDialog1.Color;
                 cutCurve3.ForeColor = colorDialog1.Color;
-                chart1.Series[3].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 3)
+                    chart1.Series[3].Color = colorDialog1.Color;
             }
         }
         private void ColorCurve4_Click(object sender, EventArgs e)
@@ -507,7 +514,8 @@ namespace ChartTool
                 ColorCurve4.BackColor = colorDialog1.Color;
                 ColorPen4 = colorDialog1.Color;
                 cutCurve4.ForeColor = colorDialog1.Color;
-                chart1.Series[4].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 4)
+                    chart1.Series[4].Color = colorDialog1.Color;
             }
         }
         private void ColorCurve5_Click(object sender, EventArgs e)
@@ -519,7 +527,8 @@ namespace ChartTool
                 ColorCurve5.BackColor = colorDialog1.Color;
                 ColorPen5 = colorDialog1.Color;
                 cutCurve5.ForeColor = colorDialog1.Color;
-                chart1.Series[5].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 5)
+                    chart1.Series[5].Color = colorDialog1.Color;
             }
         }
         private void ColorCurve6_Click(object sender, EventArgs e)
@@ -531,7 +540,8 @@ namespace ChartTool
                 ColorCurve6.BackColor = colorDialog1.Color;
                 ColorPen6 = colorDialog1.Color;
                 cutCurve6.ForeColor = colorDialog1.Color;
-                chart1.Series[6].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 6)
+                    chart1.Series[6].Color = colorDialog1.Color;
             }
         }
         private void ColorCurve7_Click(object sender, EventArgs e)
@@ -543,7 +553,8 @@ namespace ChartTool
                 ColorCurve7.BackColor = colorDialog1.Color;
                 ColorPen7 = colorDialog1.Color;
                 cutCurve7.ForeColor = colorDialog1.Color;
-                chart1.Series[7].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 7)
+                    chart1.Series[7].Color = colorDialog1.Color;
             }
         }
 

@@ -155,7 +155,8 @@ namespace ChartTool
                 ColorCurve8.BackColor = colorDialog1.Color;
                 ColorPen8 = colorDialog1.Color;
                 cutCurve8.ForeColor = colorDialog1.Color;
-                chart1.Series[8].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 8)
+                    chart1.Series[8].Color = colorDialog1.Color;
             }
         }
 
@@ -168,7 +169,8 @@ namespace ChartTool
                 ColorCurve9.BackColor = colorDialog1.Color;
                 ColorPen9 = colorDialog1.Color;
                 cutCurve9.ForeColor = colorDialog1.Color;
-                chart1.Series[9].Color = colorDialog1.Color;
+                if (chart1.Series.Count > 9)
+                    chart1.Series[9].Color = colorDialog1.Color;
             }
         }
 
@@ -728,9 +730,9 @@ namespace ChartTool
 
         private void saveChart(string filePath)
         {          
-            // Default content covers the appearance and data of the chart, so saveChart and
+            // All content covers the appearance and data of the chart, so saveChart and
             // loadChart handle the points along with the layout.
-            chart1.Serializer.Content = SerializationContents.Default;
+            chart1.Serializer.Content = SerializationContents.All;
             chart1.Serializer.Save(filePath);
         }
 
@@ -741,6 +743,7 @@ namespace ChartTool
         /// </summary>
         private void loadChart(string filePath)
         {
+            chart1.Serializer.Content = SerializationContents.All;
             chart1.Serializer.Load(filePath);
             for (int curveI = 0; curveI < chart1.Series.Count; curveI++)
             {

@@ -474,13 +474,16 @@ namespace ChartTool
                     // Each entry is read for every existing series, so the array must hold at
                     // least as many entries as there are series; a null or shorter array throws
                     // here. An entry of true moves that series to the secondary axis and switches
-                    // the Y2 axis on, while an entry of false leaves the series where it is.
-                    // Setting this property never moves a series back to the primary axis and
-                    // never turns Y2 off.
+                    // the Y2 axis on, while an entry of false moves it back to the primary axis,
+                    // as setY2 does. Setting this property never turns Y2 off.
                     if (IsY2local[a] == true)
                     {
                         chart1.ChartAreas[0].AxisY2.Enabled = AxisEnabled.True;
                         chart1.Series[a].YAxisType = AxisType.Secondary;
+                    }
+                    else
+                    {
+                        chart1.Series[a].YAxisType = AxisType.Primary;
                     }
                 }
                 chart1.Invalidate();

@@ -12,7 +12,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum AxisEnabled { Auto, True, False }
     public enum Docking { Top, Right, Bottom, Left }
     public enum ChartElementType { Nothing, PlottingArea }
-    public enum SerializationContents { Default }
+    [Flags]
+    public enum SerializationContents { Default = 1, Data = 2, Appearance = 4, All = 7 }
 
     public class ChartArea
     {

@@ -20,7 +20,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             this.chart = chart;
         }
 
-        public SerializationContents Content { get; set; }
+        /// <summary>The points are saved and loaded only when this holds Data.</summary>
+        public SerializationContents Content { get; set; } = SerializationContents.Default;
+
+        private bool Data
+        {
+            get { return (Content & SerializationContents.Data) != 0; }
+        }
 
         private static string Number(double value)
         {
@@ -32,7 +38,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return double.Parse((string)e.Attribute(name), CultureInfo.InvariantCulture);
         }
 
-        /// <summary>Writes every series with its points, and each axis's settings.</summary>
+        /// <summary>Writes every series, with its points for Data, and each axis's settings.</summary>
         public void Save(string path)
         {
             var root = new XElement("Chart");
@@ -47,7 +53,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     new XAttribute("Color", ColorTranslator.ToHtml(s.Color)), new XAttribute("BorderWidth", s.BorderWidth),
                     new XAttribute("ChartType", s.ChartType), new XAttribute("YAxisType", s.YAxisType),
                     new XAttribute("ChartArea", s.ChartArea),
-                    s.Points.Select(p => new XElement("Point", new XAttribute("X", Number(p.XValue)),
+                    s.Points.Where(p => Data).Select(p => new XElement("Point", new XAttribute("X", Number(p.XValue)),
                         new XAttribute("Y", Number(p.YValues[0]))))));
             root.Save(path);
         }
@@ -80,7 +86,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 s.ChartType = (SeriesChartType)Enum.Parse(typeof(SeriesChartType), (string)e.Attribute("ChartType"));
                 s.YAxisType = (AxisType)Enum.Parse(typeof(AxisType), (string)e.Attribute("YAxisType"));
                 s.ChartArea = (string)e.Attribute("ChartArea");
-                foreach (XElement p in e.Elements("Point"))
+                foreach (XElement p in e.Elements("Point").Where(p => Data))
                     s.Points.AddXY(Number(p, "X"), Number(p, "Y"));
             }
             chart.Invalidate();

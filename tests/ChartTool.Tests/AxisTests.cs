@@ -138,6 +138,11 @@ namespace ChartTool.Tests
             Ui.Click(chart, "buttonAutoScale");
             y = Area(chart).AxisY;
             Assert.Equal(new[] { 0, 500, 100.0 }, new[] { y.Minimum, y.Maximum, y.Interval });
+            // With its only curve on Y2, auto scale still scales X.
+            chart.setY2(2, true);
+            chart.XMax = 50;
+            Ui.Click(chart, "buttonAutoScale");
+            Assert.Equal(30, Area(chart).AxisX.Maximum);
         }
 
         [Fact]
@@ -170,10 +175,13 @@ namespace ChartTool.Tests
             windows = Ui.Answer(() => Ui.Click(chart, "buttonScaling"), f =>
             {
                 ((FormScaling)f).cBLog.Checked = false;
+                ((FormScaling)f).XMintextBox.Text = "0";
                 Ui.Ok(f);
             });
             Assert.False(Area(chart).AxisX.IsLogarithmic);
             Assert.Single(windows);
+            Ui.Click(chart, "buttonAutoScale");
+            Assert.False(Area(chart).AxisX.IsLogarithmic);
         }
 
         [Fact]

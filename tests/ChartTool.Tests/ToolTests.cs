@@ -33,6 +33,7 @@ namespace ChartTool.Tests
         public void TableEditorShowsThePointsAndTakesBackAnEditedY()
         {
             var chart = ChartWithTwoCurves();
+            chart.setPoint(0, 11, Math.PI);
             var grid = Ui.Find<DataGridView>(chart, "dataGridView1");
 
             Ui.Click(chart, "checkButtonEditor");
@@ -45,6 +46,15 @@ namespace ChartTool.Tests
             grid.EditingControl.Text = "9.5";
             grid.EndEdit();
             Assert.Equal(9.5, chart.getPoint(0, 3)[1]);
+            // Text that is no number shows the format message and leaves the point and cell as they were.
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "abc";
+            Assert.Single(Ui.Answer(() => grid.EndEdit(), Ui.Ok));
+            Assert.Equal(9.5, chart.getPoint(0, 3)[1]);
+            Assert.Equal("9.5", grid[1, 3].Value);
+            // Passing through a row keeps the digits that the table does not show.
+            Ui.Raise(grid, "OnRowValidated", new DataGridViewCellEventArgs(1, 11));
+            Assert.Equal(Math.PI, chart.getPoint(0, 11)[1]);
             // An X column is read-only for the curve.
             grid[0, 3].Value = "100";
             Ui.Raise(grid, "OnRowValidated", new DataGridViewCellEventArgs(0, 3));
@@ -116,6 +126,10 @@ namespace ChartTool.Tests
             Ui.Click(chart, "checkButtonColorBlack");
             Assert.True(window.Visible);
             window.Hide();
+            // A swatch whose curve has no series yet keeps the colour for it.
+            Ui.Answer(() => Ui.Click(chart, "ColorCurve5"), Ui.Pick(Ui.Field<ColorDialog>(chart, "colorDialog1"), Color.Olive));
+            chart.setPoint(5, 0, 1);
+            Assert.Equal(Color.Olive, chart.chart1.Series[5].Color);
         }
 
         [Fact]
