@@ -128,24 +128,22 @@ namespace ChartTool
                         // exactly on a decade stays there. For xmax = 1000, log10 is just under 3
                         // and (int)(2.999.. + 1) gives 3, so the maximum is 10^3. Without the
                         // nudge, (int)(3 + 1) would push it out to 10^4.
-                        Double ddd = xmax * 0.99999999999;
-                        double xmaxx = Math.Log10(ddd);
+                        double xmaxLog = Math.Log10(xmax * 0.99999999999);
 
-                        Double eee = xmin * 1.00000000001;
-                        double xminx = Math.Log10(eee);
+                        double xminLog = Math.Log10(xmin * 1.00000000001);
 
 
-                        if (Math.Abs(xmaxx) > Math.Abs(xminx))
-                            dummy = Math.Abs(xmaxx);
-                        else dummy = Math.Abs(xminx);
+                        if (Math.Abs(xmaxLog) > Math.Abs(xminLog))
+                            dummy = Math.Abs(xmaxLog);
+                        else dummy = Math.Abs(xminLog);
                         if (dummy <= 2) mul = -1; else mul = 0;
                         pow = (int)(Math.Log(dummy / 2.0) / Math.Log(10.0) + mul);
                         xGap = Math.Round(Math.Exp(Math.Log(10.0) * pow), 10);
 
-                        if (xmaxx > 0) mul = 1; else mul = 0;
-                        xMax = xGap * (int)(xmaxx / xGap + mul);
-                        if (xminx >= 0) mul = 0; else mul = -1;
-                        xMin = xGap * (int)(xminx / xGap + mul);
+                        if (xmaxLog > 0) mul = 1; else mul = 0;
+                        xMax = xGap * (int)(xmaxLog / xGap + mul);
+                        if (xminLog >= 0) mul = 0; else mul = -1;
+                        xMin = xGap * (int)(xminLog / xGap + mul);
 
 
                         chart1.ChartAreas[0].AxisX.Minimum = Math.Pow(10.0, xMin);
@@ -197,7 +195,7 @@ namespace ChartTool
         {
             int pow, mul;
             Double xmax, xmin, ymax, ymin, dummy;
-            double xmax2, xmin2, ymin2;
+            double xmax2, xmin2, y2Gap;
             List<System.Windows.Forms.DataVisualization.Charting.Series>[] seriesInChartAreas = null;
             if (chart1.ChartAreas.Count > 0)
             {
@@ -243,11 +241,11 @@ namespace ChartTool
                         else dummy = Math.Abs(ymin);
                         if (dummy < 2) mul = -1; else mul = 0;
                         pow = (int)((Math.Log(dummy / 2.0) / Math.Log(10.0) + mul));
-                        ymin2 = Math.Round(Math.Exp(Math.Log(10.0) * pow), 10);
+                        y2Gap = Math.Round(Math.Exp(Math.Log(10.0) * pow), 10);
                         if (ymax > 0) mul = 1; else mul = 0;
-                        y2Max = ymin2 * (int)(ymax / ymin2 + mul);
+                        y2Max = y2Gap * (int)(ymax / y2Gap + mul);
                         if (ymin >= 0) mul = 0; else mul = -1;
-                        y2Min = ymin2 * (int)(ymin / ymin2 + mul);
+                        y2Min = y2Gap * (int)(ymin / y2Gap + mul);
                     }
 
 
@@ -285,8 +283,8 @@ namespace ChartTool
                     chart1.ChartAreas[0].AxisY2.Maximum = y2Max;
                     // The Y2 label interval is twice the rounding step, so Y2 gets half as many
                     // labels as steps.
-                    chart1.ChartAreas[0].AxisY2.Interval = ymin2 * 2.0;
-                    chart1.ChartAreas[0].AxisY2.MinorGrid.Interval = ymin2 * 2.0 / 5.0;
+                    chart1.ChartAreas[0].AxisY2.Interval = y2Gap * 2.0;
+                    chart1.ChartAreas[0].AxisY2.MinorGrid.Interval = y2Gap * 2.0 / 5.0;
                     frmscaling.Y2GaptextBox.Text = chart1.ChartAreas[0].AxisY2.Interval.ToString();
                     frmscaling.Y2MinGaptextBox.Text = chart1.ChartAreas[0].AxisY2.MinorGrid.Interval.ToString();
                     frmscaling.Y2MaxtextBox.Text = chart1.ChartAreas[0].AxisY2.Maximum.ToString();
