@@ -180,7 +180,7 @@ namespace ChartTool
         /// </summary>
         private void NameCurve0_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName + CurveNames[0] + ChangeName2;
+            frmname.Text = ChangeNamePrefix + CurveNames[0] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[0];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -195,7 +195,7 @@ namespace ChartTool
 
         private void NameCurve1_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName + CurveNames[1] + ChangeName2;
+            frmname.Text = ChangeNamePrefix + CurveNames[1] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[1];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -210,7 +210,7 @@ namespace ChartTool
 
         private void NameCurve2_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName + CurveNames[2] + ChangeName2;
+            frmname.Text = ChangeNamePrefix + CurveNames[2] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[2];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -225,7 +225,7 @@ namespace ChartTool
 
         private void NameCurve3_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName + CurveNames[3] + ChangeName2;
+            frmname.Text = ChangeNamePrefix + CurveNames[3] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[3];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -240,7 +240,7 @@ namespace ChartTool
 
         private void NameCurve4_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName +CurveNames[4] + ChangeName2;
+            frmname.Text = ChangeNamePrefix +CurveNames[4] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[4];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -255,7 +255,7 @@ namespace ChartTool
 
         private void NameCurve5_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName + CurveNames[5] + ChangeName2;
+            frmname.Text = ChangeNamePrefix + CurveNames[5] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[5];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -270,7 +270,7 @@ namespace ChartTool
 
         private void NameCurve6_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName + CurveNames[6] + ChangeName2;
+            frmname.Text = ChangeNamePrefix + CurveNames[6] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[6];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -285,7 +285,7 @@ namespace ChartTool
 
         private void NameCurve7_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName + CurveNames[7] + ChangeName2;
+            frmname.Text = ChangeNamePrefix + CurveNames[7] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[7];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -300,7 +300,7 @@ namespace ChartTool
 
         private void NameCurve8_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName + CurveNames[8] + ChangeName2;
+            frmname.Text = ChangeNamePrefix + CurveNames[8] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[8];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -314,7 +314,7 @@ namespace ChartTool
         }
         private void NameCurve9_Click(object sender, EventArgs e)
         {
-            frmname.Text = ChangeName + CurveNames[9] + ChangeName2;
+            frmname.Text = ChangeNamePrefix + CurveNames[9] + ChangeNameSuffix;
             frmname.NameTextBox.Text = CurveNames[9];
             if (frmname.ShowDialog() == DialogResult.OK)
             {
@@ -555,11 +555,11 @@ namespace ChartTool
 
         private void CutTheGraph()
         {
-            Series curveX1;
+            Series curve;
            
             // cutSelect picks the series. It is set by the cutCurveN handlers and must lie between
             // 0 and 9, or the Series indexer throws.
-            curveX1 = chart1.Series[cutSelect];
+            curve = chart1.Series[cutSelect];
           
             int j;
             var result = frmcutdialog.ShowDialog();
@@ -570,14 +570,14 @@ namespace ChartTool
                 // point exactly at the click position is kept. Points are tested one by one, not
                 // by position, so points beyond the click are removed even if the series is not
                 // sorted by X.
-                for (j = 0; j < curveX1.Points.Count; j++)
+                for (j = 0; j < curve.Points.Count; j++)
                 {
                     // Points removed here shift later points down one index, so j is stepped back
                     // to re-check the point that moved into slot j. Without the decrement every
                     // point right after a removed one would be skipped and stay on the curve.
-                    if (curveX1.Points[j].XValue > xVal)
+                    if (curve.Points[j].XValue > xVal)
                     {
-                        curveX1.Points.RemoveAt(j);
+                        curve.Points.RemoveAt(j);
 
                         j--;
                     }
@@ -587,7 +587,7 @@ namespace ChartTool
             chart1.Invalidate();
             // Runs whether or not the user confirmed, so after Cancel the stored count is simply
             // rewritten with the unchanged point count.
-            CurvePoints[cutSelect] = curveX1.Points.Count;
+            CurvePoints[cutSelect] = curve.Points.Count;
         }
 
 
@@ -602,7 +602,7 @@ namespace ChartTool
             // on this Graphics object.
             g.ResetTransform();
             g.TranslateTransform(550, 100);
-            Font font2 = new Font("Arial", 8);
+            Font font = new Font("Arial", 8);
             SolidBrush BrushBlack = new SolidBrush(System.Drawing.Color.Black);
             SolidBrush Brush0 = new SolidBrush(ColorPen0);
             SolidBrush Brush1 = new SolidBrush(ColorPen1);
@@ -615,65 +615,65 @@ namespace ChartTool
             SolidBrush Brush8 = new SolidBrush(ColorPen8);
             SolidBrush Brush9 = new SolidBrush(ColorPen9);
 
-            g.DrawString(labelLegend.Text, font2, BrushBlack, 10, 10);
+            g.DrawString(labelLegend.Text, font, BrushBlack, 10, 10);
 
             if (chart1.Series[0].Points.Count > 0)
             {
                 g.FillRectangle(Brush0, 0, 40, 10, 10);
-                g.DrawString(CurveNames[0], font2, BrushBlack, 20, 41);
+                g.DrawString(CurveNames[0], font, BrushBlack, 20, 41);
             }
 
             if (chart1.Series[1].Points.Count > 0)
             {
                 g.FillRectangle(Brush1, 0, 60, 10, 10);
-                g.DrawString(CurveNames[1], font2, BrushBlack, 20, 61);
+                g.DrawString(CurveNames[1], font, BrushBlack, 20, 61);
             }
 
             if (chart1.Series[2].Points.Count > 0)
             {
                 g.FillRectangle(Brush2, 0, 80, 10, 10);
-                g.DrawString(CurveNames[2], font2, BrushBlack, 20, 81);
+                g.DrawString(CurveNames[2], font, BrushBlack, 20, 81);
             }
 
             if (chart1.Series[3].Points.Count > 0)
             {
                 g.FillRectangle(Brush3, 0, 100, 10, 10);
-                g.DrawString(CurveNames[3], font2, BrushBlack, 20, 101);
+                g.DrawString(CurveNames[3], font, BrushBlack, 20, 101);
             }
             if (chart1.Series[4].Points.Count > 0)
             {
                 g.FillRectangle(Brush4, 0, 120, 10, 10);
-                g.DrawString(CurveNames[4], font2, BrushBlack, 20, 121);
+                g.DrawString(CurveNames[4], font, BrushBlack, 20, 121);
             }
             if (chart1.Series[5].Points.Count > 0)
             {
                 g.FillRectangle(Brush5, 0, 140, 10, 10);
-                g.DrawString(CurveNames[5], font2, BrushBlack, 20, 141);
+                g.DrawString(CurveNames[5], font, BrushBlack, 20, 141);
             }
             if (chart1.Series[6].Points.Count > 0)
             {
                 g.FillRectangle(Brush6, 0, 160, 10, 10);
-                g.DrawString(CurveNames[6], font2, BrushBlack, 20, 161);
+                g.DrawString(CurveNames[6], font, BrushBlack, 20, 161);
             }
             if (chart1.Series[7].Points.Count > 0)
             {
                 g.FillRectangle(Brush7, 0, 180, 10, 10);
-                g.DrawString(CurveNames[7], font2, BrushBlack, 20, 181);
+                g.DrawString(CurveNames[7], font, BrushBlack, 20, 181);
             }
             if (chart1.Series[8].Points.Count > 0)
             {
                 g.FillRectangle(Brush8, 0, 200, 10, 10);
-                g.DrawString(CurveNames[8], font2, BrushBlack, 20, 201);
+                g.DrawString(CurveNames[8], font, BrushBlack, 20, 201);
             }
             if (chart1.Series[9].Points.Count > 0)
             {
                 g.FillRectangle(Brush9, 0, 220, 10, 10);
-                g.DrawString(CurveNames[9], font2, BrushBlack, 20, 221);
+                g.DrawString(CurveNames[9], font, BrushBlack, 20, 221);
             }
 
             // Font and brushes are GDI objects; they are released here because the method may run
             // once for every printed page.
-            font2.Dispose();
+            font.Dispose();
             BrushBlack.Dispose();
             Brush0.Dispose();
             Brush1.Dispose();

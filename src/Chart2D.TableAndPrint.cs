@@ -345,10 +345,10 @@ namespace ChartTool
         // The legend is switched on only for the printout and switched off again afterwards.
         chart1.Legends[0].Enabled = true;
         // print with fine grid
-        var minGrid1 = chart1.ChartAreas[0].AxisX.MinorGrid.LineColor;
-        var majGrid1 = chart1.ChartAreas[0].AxisX.MajorGrid.LineColor;
-        var minGrid2 = chart1.ChartAreas[0].AxisY.MinorGrid.LineColor;
-        var majGrid2 = chart1.ChartAreas[0].AxisY.MajorGrid.LineColor;
+        var minorGridX = chart1.ChartAreas[0].AxisX.MinorGrid.LineColor;
+        var majorGridX = chart1.ChartAreas[0].AxisX.MajorGrid.LineColor;
+        var minorGridY = chart1.ChartAreas[0].AxisY.MinorGrid.LineColor;
+        var majorGridY = chart1.ChartAreas[0].AxisY.MajorGrid.LineColor;
         chart1.ChartAreas[0].AxisX.MinorGrid.LineColor = Color.LightBlue;
         chart1.ChartAreas[0].AxisY.MinorGrid.LineColor = Color.LightBlue;
         chart1.ChartAreas[0].AxisX.MajorGrid.LineColor = Color.Black;
@@ -358,10 +358,10 @@ namespace ChartTool
         // legend stay on screen.
         chart1.Printing.PageSetup();
         chart1.Printing.Print(true);
-        chart1.ChartAreas[0].AxisX.MinorGrid.LineColor = minGrid1;
-        chart1.ChartAreas[0].AxisY.MinorGrid.LineColor = minGrid2;
-        chart1.ChartAreas[0].AxisX.MajorGrid.LineColor = majGrid1;
-        chart1.ChartAreas[0].AxisY.MajorGrid.LineColor = majGrid2;
+        chart1.ChartAreas[0].AxisX.MinorGrid.LineColor = minorGridX;
+        chart1.ChartAreas[0].AxisY.MinorGrid.LineColor = minorGridY;
+        chart1.ChartAreas[0].AxisX.MajorGrid.LineColor = majorGridX;
+        chart1.ChartAreas[0].AxisY.MajorGrid.LineColor = majorGridY;
         chart1.Legends[0].Enabled = false;
       }
       catch (Exception ex)

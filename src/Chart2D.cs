@@ -132,8 +132,8 @@ namespace ChartTool
             if (count > 1)
             {
                 // if (number of commas or number of decimal points) is greater than 1
-                string sty = text.Substring(text.IndexOfAny(charsToTrim), 1); // ',' odr '.'
-                output = text.Replace(sty, "");
+                string separator = text.Substring(text.IndexOfAny(charsToTrim), 1); // ',' odr '.'
+                output = text.Replace(separator, "");
                 // alle Vorkommen des zuerst gefundenen Trennzeichens werden durch ""(nix) ersetzt
             }
             // After the culture swap, whatever separator is left is the one the culture expects,
@@ -198,8 +198,8 @@ namespace ChartTool
         private double y2Min, y2Max;
 
         // vars für Kurven im BP
-        private string ChangeName;
-        private string ChangeName2;
+        private string ChangeNamePrefix;
+        private string ChangeNameSuffix;
 
         // vars für show coordinates in contextMenuStrip1
         private System.Drawing.Point MousePos;
@@ -343,10 +343,10 @@ namespace ChartTool
             showKoord.Text = "show coordinates";
             cutGraph.Text = "cut curve";
 
-            // ChangeName and ChangeName2 go around a curve name to form the rename prompt. In
-            // English the suffix is empty, while German needs a verb after the name.
-            ChangeName = "Change name of ";
-            ChangeName2 = "";
+            // ChangeNamePrefix and ChangeNameSuffix go around a curve name to form the rename
+            // prompt. In English the suffix is empty, while German needs a verb after the name.
+            ChangeNamePrefix = "Change name of ";
+            ChangeNameSuffix = "";
             frmname.labelName.Text = "Enter Curve name:";
             frmname.AbbruchButton.Text = "Cancel";
 
@@ -423,8 +423,8 @@ namespace ChartTool
             cutGraph.Text = "Kurve abschneiden";
             loggehtnicht = "log geht nur mit positiven x-Werten";
 
-            ChangeName = "Name von ";
-            ChangeName2 = " andern";
+            ChangeNamePrefix = "Name von ";
+            ChangeNameSuffix = " andern";
             frmname.labelName.Text = "Name eingeben:";
             frmname.AbbruchButton.Text = "Abbrechen";
 

@@ -217,8 +217,8 @@ namespace ChartTool {
 
                 // The list index is used as the series index; this holds because Load adds exactly
                 // one item per series in the chart's order.
-                int ii = checkedListBox1.CheckedIndices[i];
-                ucmain.chart1.Series[ii].YAxisType = AxisType.Secondary;
+                int seriesIndex = checkedListBox1.CheckedIndices[i];
+                ucmain.chart1.Series[seriesIndex].YAxisType = AxisType.Secondary;
 
             }
             // The second Y axis is shown only while at least one series uses it; with nothing
