@@ -32,7 +32,7 @@ namespace ChartTool
                     // The index prefix keeps series names distinct even when two curves share a
                     // display name. The Series collection does not accept duplicate names. The
                     // visible text comes from LegendText, not from this name.
-                    chart1.Series.Add((i).ToString() + CurveNames[i]);
+                    chart1.Series.Add(i.ToString() + CurveNames[i]);
                     chart1.Series[i].ChartType = SeriesChartType.Line;
 
                     // A curve flagged in IsY2local is plotted against the secondary Y axis, and

@@ -68,7 +68,7 @@ namespace ChartTool
                         // the negative logarithm down. For example, a range of 0.5 gives
                         // log10(0.25) = -0.6, plus -1 is -1.6, truncated to -1, so the step is
                         // 0.1.
-                        pow = (int)((Math.Log(dummy / 2.0) / Math.Log(10.0) + mul));
+                        pow = (int)(Math.Log(dummy / 2.0) / Math.Log(10.0) + mul);
                         yGap = Math.Round(Math.Exp(Math.Log(10.0) * pow), 10);
                         if (ymax > 0) mul = 1; else mul = 0;
                         // This rounds the bounds outward to whole steps. With ymin = 3, ymax = 47
@@ -240,7 +240,7 @@ namespace ChartTool
                             dummy = Math.Abs(ymax);
                         else dummy = Math.Abs(ymin);
                         if (dummy < 2) mul = -1; else mul = 0;
-                        pow = (int)((Math.Log(dummy / 2.0) / Math.Log(10.0) + mul));
+                        pow = (int)(Math.Log(dummy / 2.0) / Math.Log(10.0) + mul);
                         y2Gap = Math.Round(Math.Exp(Math.Log(10.0) * pow), 10);
                         if (ymax > 0) mul = 1; else mul = 0;
                         y2Max = y2Gap * (int)(ymax / y2Gap + mul);
@@ -256,7 +256,7 @@ namespace ChartTool
                             dummy = Math.Abs(xmax);
                         else dummy = Math.Abs(xmin);
                         if (dummy <= 2) mul = -1; else mul = 0;
-                        pow = (int)((Math.Log(dummy / 2.0) / Math.Log(10.0) + mul));
+                        pow = (int)(Math.Log(dummy / 2.0) / Math.Log(10.0) + mul);
                         dummy = Math.Round(Math.Exp(Math.Log(10.0) * pow), 10);
                         if (xmax > 0) mul = 1; else mul = 0;
                         xmax2 = dummy * (int)(xmax / dummy + mul);

@@ -26,7 +26,7 @@ namespace ChartTool
       for (int i = 0; i <= 19; i++)
       {
         // With 3 series, columns 0 to 5 become visible and 6 to 19 stay hidden.
-        if ((i < chart1.Series.Count * 2))
+        if (i < chart1.Series.Count * 2)
         {
           dataGridView1.Columns[i].Visible = true;
         }
@@ -44,7 +44,7 @@ namespace ChartTool
           // writing into rows by index, so a longer later series must not skip the Rows.Add step
           // below.
           dataGridView1.Rows.Add();
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[0, i].Value = chart1.Series[0].Points[i].XValue.ToString("g6");
           dataGridView1[1, i].Value = chart1.Series[0].Points[i].YValues[0].ToString("g6");
         }
@@ -63,7 +63,7 @@ namespace ChartTool
         for (int i = 0; i <= chart1.Series[1].Points.Count - 1; i++)
         {
           // Header numbers are 1-based, so row index 0 is labelled "1".
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[2, i].Value = chart1.Series[1].Points[i].XValue.ToString("g6");
           dataGridView1[3, i].Value = chart1.Series[1].Points[i].YValues[0].ToString("g6");
         }
@@ -79,7 +79,7 @@ namespace ChartTool
         }
         for (int i = 0; i <= chart1.Series[2].Points.Count - 1; i++)
         {
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[4, i].Value = chart1.Series[2].Points[i].XValue.ToString("g6");
           dataGridView1[5, i].Value = chart1.Series[2].Points[i].YValues[0].ToString("g6");
         }
@@ -95,7 +95,7 @@ namespace ChartTool
         }
         for (int i = 0; i <= chart1.Series[3].Points.Count - 1; i++)
         {
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[6, i].Value = chart1.Series[3].Points[i].XValue.ToString("g6");
           dataGridView1[7, i].Value = chart1.Series[3].Points[i].YValues[0].ToString("g6");
         }
@@ -111,7 +111,7 @@ namespace ChartTool
         }
         for (int i = 0; i <= chart1.Series[4].Points.Count - 1; i++)
         {
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[8, i].Value = chart1.Series[4].Points[i].XValue.ToString("g6");
           dataGridView1[9, i].Value = chart1.Series[4].Points[i].YValues[0].ToString("g6");
         }
@@ -127,7 +127,7 @@ namespace ChartTool
         }
         for (int i = 0; i <= chart1.Series[5].Points.Count - 1; i++)
         {
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[10, i].Value = chart1.Series[5].Points[i].XValue.ToString("g6");
           dataGridView1[11, i].Value = chart1.Series[5].Points[i].YValues[0].ToString("g6");
         }
@@ -143,7 +143,7 @@ namespace ChartTool
         }
         for (int i = 0; i <= chart1.Series[6].Points.Count - 1; i++)
         {
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[12, i].Value = chart1.Series[6].Points[i].XValue.ToString("g6");
           dataGridView1[13, i].Value = chart1.Series[6].Points[i].YValues[0].ToString("g6");
         }
@@ -159,7 +159,7 @@ namespace ChartTool
         }
         for (int i = 0; i <= chart1.Series[7].Points.Count - 1; i++)
         {
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[14, i].Value = chart1.Series[7].Points[i].XValue.ToString("g6");
           dataGridView1[15, i].Value = chart1.Series[7].Points[i].YValues[0].ToString("g6");
         }
@@ -175,7 +175,7 @@ namespace ChartTool
         }
         for (int i = 0; i <= chart1.Series[8].Points.Count - 1; i++)
         {
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[16, i].Value = chart1.Series[8].Points[i].XValue.ToString("g6");
           dataGridView1[17, i].Value = chart1.Series[8].Points[i].YValues[0].ToString("g6");
         }
@@ -191,7 +191,7 @@ namespace ChartTool
         }
         for (int i = 0; i <= chart1.Series[9].Points.Count - 1; i++)
         {
-          dataGridView1.Rows[i].HeaderCell.Value = ((i + 1)).ToString();
+          dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
           dataGridView1[18, i].Value = chart1.Series[9].Points[i].XValue.ToString("g6");
           dataGridView1[19, i].Value = chart1.Series[9].Points[i].YValues[0].ToString("g6");
         }

@@ -53,7 +53,7 @@ namespace ChartTool {
         // wenn in X Achsen input box innerhalb ist Eter oder Esc gedrückt wurde 
         private void XMaxtextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Enter confirms as the OK button does; Escape (27) cancels. Handled stops the key
+            // Enter confirms as the OK button does; Escape cancels. Handled stops the key
             // from reaching the text box.
             if(e.KeyChar =='\r')
             {
@@ -63,7 +63,7 @@ namespace ChartTool {
                 // Return stops the Escape check from running after the form has been closed.
                 return;
             }
-            if(e.KeyChar == (char)27)
+            if(e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 DialogResult = DialogResult.Cancel;
@@ -80,7 +80,7 @@ namespace ChartTool {
                 this.Close();
                 return;
             }
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 DialogResult = DialogResult.Cancel;
@@ -98,7 +98,7 @@ namespace ChartTool {
                 this.Close();
                 return;
             }
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 DialogResult = DialogResult.Cancel;
@@ -116,7 +116,7 @@ namespace ChartTool {
                 this.Close();
                 return;
             }
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 DialogResult = DialogResult.Cancel;
@@ -133,7 +133,7 @@ namespace ChartTool {
                 this.Close();
                 return;
             }
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 DialogResult = DialogResult.Cancel;
@@ -150,7 +150,7 @@ namespace ChartTool {
                 this.Close();
                 return;
             }
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 DialogResult = DialogResult.Cancel;
