@@ -205,10 +205,10 @@ namespace ChartTool
         private System.Drawing.Point MousePos;
 
         /// <summary>
-        /// Grid step for x and y. These are declared here and not read in this file.
+        /// State of the X-Grid and Y-Grid buttons, 0 off and 1 on; their click handlers step it.
         /// </summary>
-        private int xGrid; // Gridschrittweite x
-        private int yGrid; // Gridschrittweite y
+        private int xGrid; // Grid x ein/aus
+        private int yGrid; // Grid y ein/aus
 
         /// <summary>
         /// Has one slot per curve, 0..9, matching the ColorPen fields. It is allocated in the
