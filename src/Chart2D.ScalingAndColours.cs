@@ -115,7 +115,6 @@ namespace ChartTool
                         // shows what the chart now uses.
                         frmscaling.XGaptextBox.Text = chart1.ChartAreas[0].AxisX.Interval.ToString();
                         frmscaling.XminGaptextBox.Text = chart1.ChartAreas[0].AxisX.MinorGrid.Interval.ToString();
-                        frmscaling.tBCursorX.Text = chart1.ChartAreas[0].CursorX.Interval.ToString();
 
                         frmscaling.XMaxtextBox.Text = chart1.ChartAreas[0].AxisX.Maximum.ToString();
                         frmscaling.XMintextBox.Text = chart1.ChartAreas[0].AxisX.Minimum.ToString();
@@ -161,7 +160,6 @@ namespace ChartTool
 
                         frmscaling.XGaptextBox.Text = chart1.ChartAreas[0].AxisX.Interval.ToString();
                         frmscaling.XminGaptextBox.Text = chart1.ChartAreas[0].AxisX.MinorGrid.Interval.ToString();
-                        frmscaling.tBCursorX.Text = chart1.ChartAreas[0].CursorX.Interval.ToString();
 
                         frmscaling.XMaxtextBox.Text = chart1.ChartAreas[0].AxisX.Maximum.ToString();
                         frmscaling.XMintextBox.Text = chart1.ChartAreas[0].AxisX.Minimum.ToString();
