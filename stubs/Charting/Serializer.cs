@@ -53,8 +53,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     new XAttribute("Color", ColorTranslator.ToHtml(s.Color)), new XAttribute("BorderWidth", s.BorderWidth),
                     new XAttribute("ChartType", s.ChartType), new XAttribute("YAxisType", s.YAxisType),
                     new XAttribute("ChartArea", s.ChartArea),
-                    s.Points.Where(p => Data).Select(p => new XElement("Point", new XAttribute("X", Number(p.XValue)),
-                        new XAttribute("Y", Number(p.YValues[0]))))));
+                    Data ? s.Points.Select(p => new XElement("Point", new XAttribute("X", Number(p.XValue)),
+                        new XAttribute("Y", Number(p.YValues[0])))) : null));
             root.Save(path);
         }
 
@@ -86,8 +86,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 s.ChartType = (SeriesChartType)Enum.Parse(typeof(SeriesChartType), (string)e.Attribute("ChartType"));
                 s.YAxisType = (AxisType)Enum.Parse(typeof(AxisType), (string)e.Attribute("YAxisType"));
                 s.ChartArea = (string)e.Attribute("ChartArea");
-                foreach (XElement p in e.Elements("Point").Where(p => Data))
-                    s.Points.AddXY(Number(p, "X"), Number(p, "Y"));
+                if (Data)
+                    foreach (XElement p in e.Elements("Point"))
+                        s.Points.AddXY(Number(p, "X"), Number(p, "Y"));
             }
             chart.Invalidate();
         }
